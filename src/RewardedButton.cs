@@ -25,6 +25,7 @@ public class RewardedButton : MonoBehaviour {
 		// The button hides after each reward, and Start alone shows or hides it.
 		content.SetActive(false);
 		CurrencyController.CreditBalance(2);
+		CUtils.SetActionTime(ACTION_NAME);
 		Toast.instance.ShowMessage("You got 2 free rubies", 1.5f);
     }
 

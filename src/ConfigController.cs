@@ -1,0 +1,7 @@
+public class ConfigController {
+	public static Config Config = new();
+}
+
+public class Config {
+	public int rewardedVideoPeriod = 600;
+}
