@@ -2,17 +2,19 @@
 using UnityEngine;
 class Example {
 	static RewardedButton Load() {
-		new Sound { buttonSources = new[] { new AudioSource() } }.SendMessage("Awake");
-		new Toast { messageText = new TextMesh() }.SendMessage("Awake");
 		var button = new RewardedButton { content = new GameObject() };
 		button.SendMessage("Start");
+		if (button.content.activeSelf) button.OnClick();
 		return button;
 	}
 
 	static void Main() {
+		new Sound { buttonSources = new[] { new AudioSource() } }.SendMessage("Awake");
+		new Toast { messageText = new TextMesh() }.SendMessage("Awake");
 		Load().SendMessage("OnDestroy");
-		var button = Load();
-		if (button.content.activeSelf) button.OnClick();
+		Load();
+		Load();
+		Load();
 		System.Console.WriteLine(Toast.instance.messageText.text + ", rubies: " + CurrencyController.balance);
 	}
 }
